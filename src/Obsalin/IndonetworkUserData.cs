@@ -1,0 +1,231 @@
+using System.Diagnostics;
+
+namespace Obsalin;
+
+public class IndonetworkUserData
+{
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private string _about;
+
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private bool _anonymous;
+
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private bool _hasPhone;
+
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private int _id;
+
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private IndonetworkUserImages[] _images;
+
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private bool _isBanned;
+
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private bool _isBusiness;
+
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private bool _isPhoneVisible;
+
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private string _lang;
+
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private object _locations;
+
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private string _name;
+
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private bool _nameProvided;
+
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private string _phone;
+
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private IndonetworkShowroomAddress _showroomAddress;
+
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private string _verificationStatus;
+
+    public string about
+    {
+        get
+        {
+            return this._about;
+        }
+        set
+        {
+            this._about = value;
+        }
+    }
+
+    public bool anonymous
+    {
+        get
+        {
+            return this._anonymous;
+        }
+        set
+        {
+            this._anonymous = value;
+        }
+    }
+
+    public bool has_phone
+    {
+        get
+        {
+            return this._hasPhone;
+        }
+        set
+        {
+            this._hasPhone = value;
+        }
+    }
+
+    public int id
+    {
+        get
+        {
+            return this._id;
+        }
+        set
+        {
+            this._id = value;
+        }
+    }
+
+    public IndonetworkUserImages[] images
+    {
+        get
+        {
+            return this._images;
+        }
+        set
+        {
+            this._images = value;
+        }
+    }
+
+    public bool is_banned
+    {
+        get
+        {
+            return this._isBanned;
+        }
+        set
+        {
+            this._isBanned = value;
+        }
+    }
+
+    public bool is_business
+    {
+        get
+        {
+            return this._isBusiness;
+        }
+        set
+        {
+            this._isBusiness = value;
+        }
+    }
+
+    public bool is_phone_visible
+    {
+        get
+        {
+            return this._isPhoneVisible;
+        }
+        set
+        {
+            this._isPhoneVisible = value;
+        }
+    }
+
+    public string lang
+    {
+        get
+        {
+            return this._lang;
+        }
+        set
+        {
+            this._lang = value;
+        }
+    }
+
+    public object locations
+    {
+        get
+        {
+            return this._locations;
+        }
+        set
+        {
+            this._locations = value;
+        }
+    }
+
+    public string name
+    {
+        get
+        {
+            return this._name;
+        }
+        set
+        {
+            this._name = value;
+        }
+    }
+
+    public bool name_provided
+    {
+        get
+        {
+            return this._nameProvided;
+        }
+        set
+        {
+            this._nameProvided = value;
+        }
+    }
+
+    public string phone
+    {
+        get
+        {
+            return this._phone;
+        }
+        set
+        {
+            this._phone = value;
+        }
+    }
+
+    public IndonetworkShowroomAddress showroom_address
+    {
+        get
+        {
+            return this._showroomAddress;
+        }
+        set
+        {
+            this._showroomAddress = value;
+        }
+    }
+
+    public string verification_status
+    {
+        get
+        {
+            return this._verificationStatus;
+        }
+        set
+        {
+            this._verificationStatus = value;
+        }
+    }
+}
