@@ -4,6 +4,7 @@ using Obsalin;
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -83,11 +84,11 @@ public class PluginTests : IDisposable
     }
 
     [Fact]
-    public void StartHandsTheFilterPatternsToTheBrowser()
+    public async Task StartHandsTheFilterPatternsToTheBrowser()
     {
         var plugin = Load(new Account { Code = "T", Id = "filter" }, false);
         string filterUrls = plugin.FrmPlugin.Session.Cfg.FilterUrls;
-        plugin.Start().Wait();
+        await plugin.Start();
         HostBrowser browser = plugin.FrmPlugin.Browser;
         Assert.Equal(CoreWebView2WebResourceContext.All, browser.FilterContext);
         Assert.True(browser.FilterUrls.Length > 1);
@@ -98,18 +99,18 @@ public class PluginTests : IDisposable
 
         plugin = Load(new Account { Code = "T", Id = "nofilter" }, false);
         plugin.FrmPlugin.Session.Cfg.FilterUrls = "";
-        plugin.Start().Wait();
+        await plugin.Start();
         Assert.Null(plugin.FrmPlugin.Browser.FilterUrls);
         plugin.PluginForm().Close();
     }
 
     [Fact]
-    public void RunCollectsLeadsWithPhoneAndSavesTheSession()
+    public async Task RunCollectsLeadsWithPhoneAndSavesTheSession()
     {
         var account = new Account { Code = "T", Id = "run" };
         var plugin = Load(account, true, "1", "2", "3");
         FrmAutogidasLt form = plugin.FrmPlugin;
-        plugin.Start().Wait();
+        await plugin.Start();
         Assert.False(form.Session.IsProcessing);
 
         form.BtnProses.PerformClick();
@@ -131,7 +132,7 @@ public class PluginTests : IDisposable
     }
 
     [Fact]
-    public void StoppedRunResumesWithTheTargetsLeftOnTheNextStart()
+    public async Task StoppedRunResumesWithTheTargetsLeftOnTheNextStart()
     {
         var account = new Account { Code = "T", Id = "resume" };
         var first = Load(account, false, "1", "2", "3");
@@ -146,7 +147,7 @@ public class PluginTests : IDisposable
         second.PluginForm().Show();
         FrmAutogidasLt form = second.FrmPlugin;
         Assert.Equal(new[] { "1" }, form.Session.ListIds);
-        second.Start().Wait();
+        await second.Start();
         Assert.True(form.Session.IsProcessing);
         Assert.Equal(2, form.Progres.Value);
         RunUntilIdle(form);
