@@ -190,7 +190,7 @@ public class AppSettings
         this.FilterPhoneInitial = Module1.SERT("Ɥꞅ꞊ꞅꞋꞅꞈ", 1513859006);
         this.Username = GetHashValue02();
         this.Password = GetHashValue03();
-        this.IsSaveOnlyHasPhone = (0 != 0);
+        this.IsSaveOnlyHasPhone = false;
         this.IntervalListMin = 1;
         this.IntervalListMax = 5;
         this.IntervalNextPageMin = 1;
