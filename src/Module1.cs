@@ -10,10 +10,9 @@ class Module1
         if (global::System.Reflection.Assembly.GetExecutingAssembly().FullName == global::System.Reflection.Assembly.GetCallingAssembly().FullName)
         {
             StringBuilder builder = new StringBuilder();
-            string input = text;
-            for (int index = 0; index < input.Length; index++)
+            for (int index = 0; index < text.Length; index++)
             {
-                char ch = input[index];
+                char ch = text[index];
                 // The cast to char keeps only the low 16 bits of key. Running the result through
                 // again with the same key gives back the input.
                 builder.Append((char)(ch ^ key));
