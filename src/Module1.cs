@@ -1,4 +1,4 @@
-using System.Linq;
+using System.Reflection;
 using System.Text;
 
 class Module1
@@ -7,7 +7,7 @@ class Module1
     {
         // Only calls from inside this same assembly get the decoded text. A call from any other
         // assembly gets null, so callers must allow for null.
-        if (global::System.Reflection.Assembly.GetExecutingAssembly().FullName == global::System.Reflection.Assembly.GetCallingAssembly().FullName)
+        if (Assembly.GetExecutingAssembly().FullName == Assembly.GetCallingAssembly().FullName)
         {
             StringBuilder builder = new StringBuilder();
             for (int index = 0; index < text.Length; index++)
