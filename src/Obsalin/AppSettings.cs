@@ -186,10 +186,10 @@ public class AppSettings
 
     public AppSettings()
     {
-        this.PhoneFormat = Module1.SERT(GetHashValue01(), 56920969);
+        this.PhoneFormat = Module1.SERT(EncodedPhoneFormat(), 56920969);
         this.FilterPhoneInitial = Module1.SERT("Ɥꞅ꞊ꞅꞋꞅꞈ", 1513859006);
-        this.Username = GetHashValue02();
-        this.Password = GetHashValue03();
+        this.Username = DefaultUsername();
+        this.Password = DefaultPassword();
         this.IsSaveOnlyHasPhone = false;
         this.IntervalListMin = 1;
         this.IntervalListMax = 5;
@@ -200,17 +200,17 @@ public class AppSettings
         this.FilterUrls = Module1.SERT("ﺕﺖﺚﻙﺙﺅﻚﺓﺖﺃﺖﻙﺙﺒﺃﺋﺔﺅﺞﺃﺒﺘﻙﺔﺘﺚﺋﺓﺘﺂﺕﺛﺒﺔﺛﺞﺔﺜﻙﺙﺒﺃﺋﺑﺖﺔﺒﺕﺘﺘﺜﻙﺙﺒﺃﺋﺑﺔﺐﻚﺖﺇﺞﻙﺒﺏﺇﺘﺙﺒﺖﻙﺔﺘﺚﺋﺐﺘﺘﺐﺛﺒﻚﺖﺙﺖﺛﺎﺃﺞﺔﺄﻙﺔﺘﺚﺋﺐﺘﺘﺐﺛﺒﺖﺓﺄﺒﺅﺁﺞﺔﺒﺄﻙﺔﺘﺚﺋﺐﺘﺘﺐﺛﺒﺄﺎﺙﺓﺞﺔﺖﺃﺞﺘﺙﻙﺔﺘﺚﺋﺐﺘﺘﺐﺛﺒﺂﺄﺒﺅﺔﺘﺙﺃﺒﺙﺃﻙﺔﺘﺚﺋﺐﺄﺃﺖﺃﺞﺔﻙﺔﺘﺚﺋﺚﺐﺞﺓﻙﺔﺘﺚﺋﺃﺞﺜﺃﺘﺜﻙﺔﺘﺚﺋﺃﺅﺖﺔﺜﺞﺙﺐﻙﺾﺙﺓﺘﺙﺒﺃﺀﺘﺅﺜﻚﺄﺃﻙﺔﺘﺚﺋﺀﺍﺅﺜﺃﻙﺔﺘﺚ", 1814494967);
     }
 
-    public static string GetHashValue01()
+    public static string EncodedPhoneFormat()
     {
         return "c114d6c7915ac3526d6bf96f481e2ace";
     }
 
-    public static string GetHashValue02()
+    public static string DefaultUsername()
     {
         return "f132c3890f081afcdc73497f9868b1e7";
     }
 
-    public static string GetHashValue03()
+    public static string DefaultPassword()
     {
         return "d26d7fb605adcdcfc538517d12de5efd";
     }
